@@ -3,11 +3,8 @@ using System.Collections;
 using System.Collections.Generic;
 using UnityEngine;
 using UnityEngine.UI;
-using UnityEngine.Advertisements;
 using UnityEngine.Purchasing;
 using UnityEngine.SceneManagement;
-using UnityEngine.Purchasing.Extension;
-using UnityEngine.Purchasing.Security;
 
 
 public class IAP : MonoBehaviour, IStoreListener {

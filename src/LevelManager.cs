@@ -150,8 +150,8 @@ public class LevelManager : MonoBehaviour
     public void NewSave()
     {
 
-        // Resets to level 8, not 1, and clears the ads-removed flag as well as the gems.
-        GameControl.control.level = 8;
+        // Resets to level 1, and clears the ads-removed flag as well as the gems.
+        GameControl.control.level = 1;
         GameControl.control.gemNum = 0;
         GameControl.control.AdsRevove = false;
         GameControl.control.Save();
