@@ -348,10 +348,11 @@ namespace UnityEngine
         // Set by Quit: the Player ends when it is.
         public static bool quitRequested { get; internal set; }
 
-        // The save folder: STAYROLEXO_DATA when set (tests and tries use a temporary one).
+        // The save folder, made when missing as Unity's is: STAYROLEXO_DATA when set (tests and
+        // tries use a temporary one), else a fixed folder.
         public static string persistentDataPath =>
-            Environment.GetEnvironmentVariable("STAYROLEXO_DATA") ??
-            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Stayrolexo");
+            Directory.CreateDirectory(Environment.GetEnvironmentVariable("STAYROLEXO_DATA") ??
+            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Stayrolexo")).FullName;
 
         public static void Quit()
         {
