@@ -9,7 +9,7 @@ namespace Player
     // The typed commands: what a player's taps and keys do in Unity, and a look at the screen.
     public static class Commands
     {
-        private const string Help = "commands: click NAME | press KEY [KEY ...] | load SCENE | show | quit";
+        private const string Help = "commands: click NAME | type LETTERS | press KEY [KEY ...] | load SCENE | show | quit";
 
         // Runs one command and then frames until no coroutine waits; false ends the Player.
         public static bool Execute(string line)
@@ -25,6 +25,9 @@ namespace Player
                 case "click":
                     Click(argument);
                     break;
+                case "type":
+                    // Each letter is a click on its key, as a player taps them one by one.
+                    return argument.ToUpperInvariant().All(letter => Execute("click " + letter + "Button"));
                 case "press":
                     var keys = words.Skip(1).Select(k => Enum.TryParse(k, true, out KeyCode key) ? key : (KeyCode?)null).ToList();
                     if (keys.Contains(null))

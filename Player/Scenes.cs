@@ -14,8 +14,9 @@ namespace Player
     {
         public const string First = "PreLoad";
 
-        // Prefabs are assets, not scene objects: show leaves them out.
-        private static readonly HashSet<GameObject> prefabs = new HashSet<GameObject>();
+        // Prefabs are assets, not scene objects, and the crossword's board has its own print: show
+        // does not list them.
+        private static readonly HashSet<GameObject> notListed = new HashSet<GameObject>();
         private static readonly Dictionary<string, Action> extraShow = new Dictionary<string, Action>();
 
         public static void Register()
@@ -24,6 +25,7 @@ namespace Player
             SceneManager.Register("LevelManager", BuildLevelMenu);
             SceneManager.Register("StayrolexoLevelMenu1", BuildLevelMenu);
             SceneManager.Register("Kremala", BuildKremala);
+            SceneManager.Register("Stayrolexo", BuildStayrolexo);
         }
 
         private static void BuildFirst()
@@ -95,7 +97,7 @@ namespace Player
             foreach (var go in all.Select(t => t.gameObject))
             {
                 var parent = go.transform.parent;
-                if (prefabs.Contains(go) || (parent != null && !parent.gameObject.activeInHierarchy))
+                if (notListed.Contains(go) || (parent != null && !parent.gameObject.activeInHierarchy))
                 {
                     continue;
                 }
@@ -136,7 +138,7 @@ namespace Player
         private static GameObject Prefab(string name)
         {
             var prefab = Panel(name);
-            prefabs.Add(prefab);
+            notListed.Add(prefab);
             return prefab;
         }
 

@@ -1,9 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
-using Facebook.Unity;
 using UnityEngine;
-using UnityEngine.Advertisements;
 using UnityEngine.Purchasing;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
@@ -182,6 +180,7 @@ public partial class Level1 : MonoBehaviour
 		gramaYEgrafiOnClick();
 		gramaZEgrafiOnClick();
 		EpivevewsiButtonOnClick();
+		ButonEpistrofiMenuOnClick();
 		// audioSurse is assigned only here, after all the setup calls above. AdReward plays
 		// through it, so a reward arriving before this point would find it null.
 		audioSurse = GetComponent<AudioSource>();

@@ -1,9 +1,6 @@
 using UnityEngine;
 using UnityEngine.UI;
 using UnityEngine.Events;
-using UnityEngine.Advertisements;
-using UnityEngine.SocialPlatforms;
-using UnityEngine.Networking;
 #if UNITY_ANDROID
 using UnityEngine.Purchasing;
 #endif

@@ -2,8 +2,6 @@ using UnityEngine;
 using UnityEngine.Purchasing;
 using UnityEngine.UI;
 using UnityEngine.SceneManagement;
-using UnityEngine.Advertisements;
-using Facebook.Unity;
 
 public partial class Level1 : MonoBehaviour {
 

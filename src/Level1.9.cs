@@ -5,7 +5,6 @@ using UnityEngine.UI;
 using UnityEngine.SceneManagement;
 using LitJson;
 using System;
-using Facebook.Unity;
 
 public partial class Level1 : MonoBehaviour
 {

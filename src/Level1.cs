@@ -1,13 +1,8 @@
-using Facebook.Unity;
 using UnityEngine;
 using UnityEngine.EventSystems;
-using UnityEngine.Networking;
 using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityEngine.Purchasing.Extension;
 using UnityEngine.Purchasing;
-using UnityEngine.Purchasing.Security;
-using UnityEngine.Advertisements;
 
 public partial class Level1 : MonoBehaviour
 {
@@ -65,6 +60,7 @@ public partial class Level1 : MonoBehaviour
     private bool EnergiBoitheia2;
     private Button boitheiaButton3; //apokalio grama
     private bool EnergiBoitheia3;
+    private Button epiveveosiButton; //epivevaiosi lexis
     private Button EpistrofiMenu;
     private Text AArithmosText, BArithmosText, CArithmosText, DArithmosText, EArithmosText, FArithmosText, GArithmosText, HArithmosText, IArithmosText, JArithmosText, KArithmosText, LArithmosText, MArithmosText, NArithmosText, OArithmosText, PArithmosText, QArithmosText, RArithmosText, SArithmosText, TArithmosText, UArithmosText, VArithmosText, WArithmosText, XArithmosText, YArithmosText, ZArithmosText;
     private Button AButton, BButton, CButton, DButton, EButton, FButton, GButton, HButton, IButton, JButton, KButton, LButton, MButton, NButton, OButton, PButton, QButton, RButton, SButton, TButton, UButton, VButton, WButton, XButton, YButton, ZButton;
