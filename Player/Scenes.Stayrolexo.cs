@@ -99,6 +99,7 @@ namespace Player
                     string mark = text.color == Color.white ? "*" : square.interactable ? "+" : " ";
                     board.Append(square.image.color == Color.black ? " ## " : (text.text == "" ? " ." : text.text.PadLeft(2)) + mark + " ");
                 }
+                board.Length--;
                 board.AppendLine();
             }
             Console.Write(board);

@@ -52,8 +52,10 @@ namespace Tests
             StartLevel(4);
             Assert.Equal("S", Manager.grama[0, 0]);
 
-            Run("load LevelManager");
-            StartLevel(GameControl.control.maxLevel + 1);
+            GameControl.control.level = GameControl.control.maxLevel + 1;
+            GameControl.control.Save();
+            Run("load LevelManager", "click tuxaioButton");
+            Assert.Contains("scene Stayrolexo", Show());
             Assert.Contains(Manager.grama[0, 0], new[] { "S", "B", "F" });
         }
 
