@@ -43,7 +43,7 @@ public class GameControl : MonoBehaviour
 
     public void Save()
     {
-        string path = Application.persistentDataPath + "PlayerCrossWord1Infodata.dat";
+        string path = Application.persistentDataPath + "/PlayerCrossWord1Infodata.dat";
 
         PlayerData data = new PlayerData();
         if (level <= maxLevel)
@@ -151,9 +151,9 @@ public class GameControl : MonoBehaviour
     public void Load()
     {
 
-        if (File.Exists(Application.persistentDataPath + "PlayerCrossWord1Infodata.dat"))
+        if (File.Exists(Application.persistentDataPath + "/PlayerCrossWord1Infodata.dat"))
         {
-            PlayerData data = JsonUtility.FromJson<PlayerData>(File.ReadAllText(Application.persistentDataPath + "PlayerCrossWord1Infodata.dat"));
+            PlayerData data = JsonUtility.FromJson<PlayerData>(File.ReadAllText(Application.persistentDataPath + "/PlayerCrossWord1Infodata.dat"));
 
 
             pontoi = data.pontoi;
@@ -263,7 +263,7 @@ public class GameControl : MonoBehaviour
     }
     public void SaveGem()
     {
-        string path = Application.persistentDataPath + "PlayerCrossWordGemSaveAntRweInfodata.dat";
+        string path = Application.persistentDataPath + "/PlayerCrossWordGemSaveAntRweInfodata.dat";
 
         PlayerData data = new PlayerData();
         data.gemNum = gemNum;
@@ -274,9 +274,9 @@ public class GameControl : MonoBehaviour
     public void LoadGem()
     {
 
-        if (File.Exists(Application.persistentDataPath + "PlayerCrossWordGemSaveAntRweInfodata.dat"))
+        if (File.Exists(Application.persistentDataPath + "/PlayerCrossWordGemSaveAntRweInfodata.dat"))
         {
-            PlayerData data = JsonUtility.FromJson<PlayerData>(File.ReadAllText(Application.persistentDataPath + "PlayerCrossWordGemSaveAntRweInfodata.dat"));
+            PlayerData data = JsonUtility.FromJson<PlayerData>(File.ReadAllText(Application.persistentDataPath + "/PlayerCrossWordGemSaveAntRweInfodata.dat"));
 
             gemNum = data.gemNum;
         }

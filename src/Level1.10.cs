@@ -36,8 +36,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int r1 = Random.Range(0, 8);
-            int r2 = Random.Range(0, 8);
+            int r1 = Random.Range(0, 9);
+            int r2 = Random.Range(0, 9);
 
             if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);
@@ -101,8 +101,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int r1 = Random.Range(0, 8);
-            int r2 = Random.Range(0, 8);
+            int r1 = Random.Range(0, 9);
+            int r2 = Random.Range(0, 9);
 
             if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);
@@ -158,8 +158,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int r1 = Random.Range(0, 8);
-            int r2 = Random.Range(0, 8);
+            int r1 = Random.Range(0, 9);
+            int r2 = Random.Range(0, 9);
 
             if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);
@@ -215,8 +215,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int r1 = Random.Range(0, 8);
-            int r2 = Random.Range(0, 8);
+            int r1 = Random.Range(0, 9);
+            int r2 = Random.Range(0, 9);
 
             if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);
@@ -272,8 +272,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int r1 = Random.Range(0, 8);
-            int r2 = Random.Range(0, 8);
+            int r1 = Random.Range(0, 9);
+            int r2 = Random.Range(0, 9);
 
             if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);
@@ -328,8 +328,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int r1 = Random.Range(0, 8);
-            int r2 = Random.Range(0, 8);
+            int r1 = Random.Range(0, 9);
+            int r2 = Random.Range(0, 9);
 
             if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);
@@ -385,8 +385,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int r1 = Random.Range(0, 8);
-            int r2 = Random.Range(0, 8);
+            int r1 = Random.Range(0, 9);
+            int r2 = Random.Range(0, 9);
 
             if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);
@@ -442,8 +442,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int r1 = Random.Range(0, 8);
-            int r2 = Random.Range(0, 8);
+            int r1 = Random.Range(0, 9);
+            int r2 = Random.Range(0, 9);
 
             if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);

@@ -48,8 +48,8 @@ public partial class Level1 : MonoBehaviour
         {
             // Cells are drawn independently on every step, so one cell can flash several times
             // while others never flash.
-            int x = UnityEngine.Random.Range(0, 8);
-            int y = UnityEngine.Random.Range(0, 8);
+            int x = UnityEngine.Random.Range(0, 9);
+            int y = UnityEngine.Random.Range(0, 9);
             // Cells that already hold a letter, and "-" cells, are never coloured here.
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -136,8 +136,8 @@ public partial class Level1 : MonoBehaviour
         while (metritis > 0)
         {
             // Same independent random draw as in the G version, so repeats are possible.
-            int x = UnityEngine.Random.Range(0, 8);
-            int y = UnityEngine.Random.Range(0, 8);
+            int x = UnityEngine.Random.Range(0, 9);
+            int y = UnityEngine.Random.Range(0, 9);
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
@@ -212,8 +212,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 8);
-            int y = UnityEngine.Random.Range(0, 8);
+            int x = UnityEngine.Random.Range(0, 9);
+            int y = UnityEngine.Random.Range(0, 9);
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
@@ -282,8 +282,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 8);
-            int y = UnityEngine.Random.Range(0, 8);
+            int x = UnityEngine.Random.Range(0, 9);
+            int y = UnityEngine.Random.Range(0, 9);
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
@@ -355,8 +355,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 8);
-            int y = UnityEngine.Random.Range(0, 8);
+            int x = UnityEngine.Random.Range(0, 9);
+            int y = UnityEngine.Random.Range(0, 9);
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
@@ -428,8 +428,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 8);
-            int y = UnityEngine.Random.Range(0, 8);
+            int x = UnityEngine.Random.Range(0, 9);
+            int y = UnityEngine.Random.Range(0, 9);
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
@@ -500,8 +500,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 8);
-            int y = UnityEngine.Random.Range(0, 8);
+            int x = UnityEngine.Random.Range(0, 9);
+            int y = UnityEngine.Random.Range(0, 9);
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
@@ -572,8 +572,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 8);
-            int y = UnityEngine.Random.Range(0, 8);
+            int x = UnityEngine.Random.Range(0, 9);
+            int y = UnityEngine.Random.Range(0, 9);
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
@@ -642,8 +642,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 8);
-            int y = UnityEngine.Random.Range(0, 8);
+            int x = UnityEngine.Random.Range(0, 9);
+            int y = UnityEngine.Random.Range(0, 9);
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
@@ -713,8 +713,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 8);
-            int y = UnityEngine.Random.Range(0, 8);
+            int x = UnityEngine.Random.Range(0, 9);
+            int y = UnityEngine.Random.Range(0, 9);
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
@@ -783,8 +783,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 8);
-            int y = UnityEngine.Random.Range(0, 8);
+            int x = UnityEngine.Random.Range(0, 9);
+            int y = UnityEngine.Random.Range(0, 9);
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
@@ -854,8 +854,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 8);
-            int y = UnityEngine.Random.Range(0, 8);
+            int x = UnityEngine.Random.Range(0, 9);
+            int y = UnityEngine.Random.Range(0, 9);
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;

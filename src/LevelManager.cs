@@ -72,7 +72,7 @@ public class LevelManager : MonoBehaviour
             }
 
         //press developer panel
-        if (Input.GetKeyDown(KeyCode.C) && Input.GetKeyDown(KeyCode.F) && Input.GetKeyDown(KeyCode.B))
+        if (Input.GetKey(KeyCode.C) && Input.GetKey(KeyCode.F) && Input.GetKey(KeyCode.B))
         {
 
            developerPnel.SetActive(true);
@@ -138,12 +138,18 @@ public class LevelManager : MonoBehaviour
 
     public void OlokliromenaLevel()
     {
-        // Only when the level is past maxLevel; the buttons are never switched back here.
+        // Past maxLevel the random level replaces Start; otherwise Start is shown again.
         if(GameControl.control.level > GameControl.control.maxLevel)
         {
             startButton.SetActive(false);
             olokliromenaLevelText.SetActive(true);
             tuxaioButton.SetActive(true);
+        }
+        else
+        {
+            startButton.SetActive(true);
+            olokliromenaLevelText.SetActive(false);
+            tuxaioButton.SetActive(false);
         }
     }
 

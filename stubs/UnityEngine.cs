@@ -348,11 +348,11 @@ namespace UnityEngine
         // Set by Quit: the Player ends when it is.
         public static bool quitRequested { get; internal set; }
 
-        // The save folder, made when missing as Unity's is: STAYROLEXO_DATA when set (tests and
-        // tries use a temporary one), else a fixed folder.
-        public static string persistentDataPath =>
+        // The save folder, made when missing and given with no ending separator, as Unity's is:
+        // STAYROLEXO_DATA when set (tests and tries use a temporary one), else a fixed folder.
+        public static string persistentDataPath => Path.TrimEndingDirectorySeparator(
             Directory.CreateDirectory(Environment.GetEnvironmentVariable("STAYROLEXO_DATA") ??
-            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Stayrolexo")).FullName;
+            Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Stayrolexo")).FullName);
 
         public static void Quit()
         {
@@ -372,6 +372,9 @@ namespace UnityEngine
     public static class Input
     {
         public static bool GetKeyDown(KeyCode key) => PlayerLoop.Pressed(key);
+
+        // A key the Player presses is held for the frame it is pressed in.
+        public static bool GetKey(KeyCode key) => PlayerLoop.Pressed(key);
     }
 
     public enum KeyCode

@@ -1,3 +1,4 @@
+using System.IO;
 using UnityEngine;
 using Xunit;
 
@@ -14,6 +15,8 @@ namespace Tests
             GameControl.control.SaveGem();
             Restart();
 
+            Assert.True(File.Exists(Path.Combine(saveFolder, "PlayerCrossWord1Infodata.dat")));
+            Assert.True(File.Exists(Path.Combine(saveFolder, "PlayerCrossWordGemSaveAntRweInfodata.dat")));
             Assert.Equal(7, GameControl.control.level);
             Assert.Equal(4, GameControl.control.gemNum);
             Run("click LoadLevelManagerButton");
@@ -57,6 +60,12 @@ namespace Tests
             Assert.Contains("startButton  hidden", shown);
             Assert.Contains("olokliromenaLevelText  \"", shown);
             Assert.Contains("tuxaioButton  button", shown);
+
+            Run("press C F B", "click NewSaveButton", "click AwakeIenButton");
+            shown = Show();
+            Assert.Contains("startButton  button", shown);
+            Assert.Contains("olokliromenaLevelText  hidden", shown);
+            Assert.Contains("tuxaioButton  hidden", shown);
         }
 
         [Fact]

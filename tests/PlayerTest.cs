@@ -12,7 +12,7 @@ namespace Tests
     // Starts the Player's first scene with a new save folder and drives it by typed commands.
     public abstract class PlayerTest : IDisposable
     {
-        private readonly string saveFolder = Directory.CreateTempSubdirectory().FullName + "/";
+        protected readonly string saveFolder = Directory.CreateTempSubdirectory().FullName + "/";
         private readonly TextWriter console = Console.Out;
         private readonly StringWriter output = new StringWriter();
 
