@@ -1,5 +1,5 @@
-// Stand-in types of the ad plugin (GoogleMobileAds.Api) that its interfaces in src/ name and the
-// first commit lacks. Ads are not rebuilt: these only let those files build.
+// Stand-in types of the ad plugin (GoogleMobileAds.Api) that its interfaces in src/ name and no
+// file here holds. Ads are not rebuilt: these only let those files build.
 using System;
 
 namespace GoogleMobileAds.Api
