@@ -34,8 +34,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -117,8 +117,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -200,8 +200,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -283,8 +283,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -366,8 +366,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -449,8 +449,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -532,8 +532,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -615,8 +615,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -698,8 +698,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -781,8 +781,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -864,8 +864,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -947,8 +947,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -1030,8 +1030,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -1113,8 +1113,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -1196,8 +1196,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -1279,8 +1279,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -1362,8 +1362,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -1445,8 +1445,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -1528,8 +1528,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -1611,8 +1611,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -1694,8 +1694,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {

@@ -48,8 +48,8 @@ public partial class Level1 : MonoBehaviour
         {
             // Integer Random.Range excludes its upper bound, so x and y fall in 0..8 and every
             // cell can be picked for the flash. The same cell can be picked more than once.
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             // Only empty cells whose stored value is not "-" light up. Filled cells and "-" cells
             // keep their own colour.
@@ -143,8 +143,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -226,8 +226,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -309,8 +309,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -392,8 +392,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -478,8 +478,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -563,8 +563,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -644,8 +644,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -723,8 +723,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -801,8 +801,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
@@ -881,8 +881,8 @@ public partial class Level1 : MonoBehaviour
         int metritis = 50;
         while (metritis > 0)
         {
-            int x = UnityEngine.Random.Range(0, 9);
-            int y = UnityEngine.Random.Range(0, 9);
+            int x = Random.Range(0, 9);
+            int y = Random.Range(0, 9);
 
             if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {

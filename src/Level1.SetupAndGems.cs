@@ -216,17 +216,17 @@ public partial class Level1 : MonoBehaviour
 	{
 		// The caller hands over go, and this coroutine destroys it together with the spark effect
 		// after 2 seconds.
-		GameObject efe = UnityEngine.Object.Instantiate(sparkEfePrefab);
+		GameObject efe = Instantiate(sparkEfePrefab);
 		yield return new WaitForSeconds(2f);
-		UnityEngine.Object.Destroy(go);
-		UnityEngine.Object.Destroy(efe);
+		Destroy(go);
+		Destroy(efe);
 	}
 
 	private IEnumerator LathosLexiEfe(GameObject go)
 	{
 		// Destroys go after 1 second, so the caller must not keep using it.
 		yield return new WaitForSeconds(1f);
-		UnityEngine.Object.Destroy(go);
+		Destroy(go);
 	}
 
 	public void AdReward()
@@ -263,19 +263,19 @@ public partial class Level1 : MonoBehaviour
 	{
 		// The gem effect removes itself after 1.5 seconds. Repeated rewards each spawn their own
 		// copy.
-		GameObject TextEfe = UnityEngine.Object.Instantiate(gemWinPrefb);
+		GameObject TextEfe = Instantiate(gemWinPrefb);
 		yield return new WaitForSeconds(1.5f);
-		UnityEngine.Object.Destroy(TextEfe);
+		Destroy(TextEfe);
 	}
 
 	public void AnixeFBPanel()
 	{
-		fbPanel.SetActive(value: true);
+		fbPanel.SetActive(true);
 	}
 
 	public void KlisesFBPanel()
 	{
-		fbPanel.SetActive(value: false);
+		fbPanel.SetActive(false);
 	}
 
 	private void UpdateGem()
@@ -287,12 +287,12 @@ public partial class Level1 : MonoBehaviour
 
 	public void MegaloPaneOn()
 	{
-		erwtisiMegaloPanel.SetActive(value: true);
+		erwtisiMegaloPanel.SetActive(true);
 	}
 
 	public void MegaloPaneOff()
 	{
-		erwtisiMegaloPanel.SetActive(value: false);
+		erwtisiMegaloPanel.SetActive(false);
 	}
 
 	/// <summary>
@@ -300,14 +300,14 @@ public partial class Level1 : MonoBehaviour
 	/// </summary>
 	public void MegalImageOn()
 	{
-		imageMegali.SetActive(value: true);
-		imageMikri.SetActive(value: false);
+		imageMegali.SetActive(true);
+		imageMikri.SetActive(false);
 	}
 
 	public void MegalhImageOff()
 	{
-		imageMegali.SetActive(value: false);
-		imageMikri.SetActive(value: true);
+		imageMegali.SetActive(false);
+		imageMikri.SetActive(true);
 	}
 
 	/// <summary>
