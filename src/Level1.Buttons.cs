@@ -201,7 +201,7 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                granataText[i, j] = GameObject.Find("Text" + (i + 1) + "x" + (j + 1)).GetComponent<Text>();
+                gramataText[i, j] = GameObject.Find("Text" + (i + 1) + "x" + (j + 1)).GetComponent<Text>();
             }
         }
 
@@ -435,7 +435,7 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (manager.grama[i, j] == "-" && granataText[i, j].text == string.Empty)
+                if (manager.grama[i, j] == "-" && gramataText[i, j].text == string.Empty)
                 {
                     gramataButton[i, j].image.color = Color.black;
                     gramataButton[i, j].interactable = false;
@@ -485,7 +485,7 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (manager.grama[i, j] != "-" && granataText[i, j].text == string.Empty)
+                if (manager.grama[i, j] != "-" && gramataText[i, j].text == string.Empty)
                 {
                     gramataButton[i, j].interactable = true;
                 }
@@ -520,7 +520,7 @@ public partial class Level1 : MonoBehaviour
             {
                 for (int j = 0; j < 9; j++)
                 {
-                    if (granataText[i, j] == anixtoText[k] && anixtoText[k].text != manager.grama[i, j])
+                    if (gramataText[i, j] == anixtoText[k] && anixtoText[k].text != manager.grama[i, j])
                     {
                         sostiLexi = false;
                     }
@@ -536,10 +536,10 @@ public partial class Level1 : MonoBehaviour
                 {
                     for (int j = 0; j < 9; j++)
                     {
-                        if (granataText[i, j] == anixtoText[k])
+                        if (gramataText[i, j] == anixtoText[k])
                         {
                             gramataButton[i, j].image.color = Color.green;
-                            granataText[i, j].color = Color.white;
+                            gramataText[i, j].color = Color.white;
                         }
                     }
                 }

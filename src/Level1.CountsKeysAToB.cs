@@ -5,7 +5,7 @@ public partial class Level1 : MonoBehaviour
     /// <summary>
     /// This colours the 18 clue buttons and marks any second-word start on the grid. Vertical clue
     /// k uses second index k−1 of gramataButton, and horizontal clue k uses first index k−1. It
-    /// needs gramataButton and granataText to be at least 9×9 and manager to be set. Each clue
+    /// needs gramataButton and gramataText to be at least 9×9 and manager to be set. Each clue
     /// button is made cyan before its empty-question check, so a disabled clue button is still
     /// recoloured.
     /// </summary>
@@ -22,7 +22,7 @@ public partial class Level1 : MonoBehaviour
     	}
 
     	// Zero means this vertical clue has no second word, so a second word can never be marked
-    	// at index 0. The value is the first index into gramataButton and granataText, with the
+    	// at index 0. The value is the first index into gramataButton and gramataText, with the
     	// second index fixed at 0. For example, 4 marks gramataButton[4, 0]. The value must stay
     	// below the array's first dimension, or the access throws IndexOutOfRangeException.
     	if(manager.sintetagmenes1BKatheta != 0) // Αν υπάρχει γράμμα στην προτεινόμενη θέση σημαίνει ότι θα γράφει την προτεινόμενη λέξη.
@@ -32,7 +32,7 @@ public partial class Level1 : MonoBehaviour
     		// replaces the letter with the label.
     		gramataButton[(manager.sintetagmenes1BKatheta), 0].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[(manager.sintetagmenes1BKatheta), 0].image.color = Color.cyan; // αν υπάρχει γράμμα θα αλλάζει το χρώμα του πλήκτρου.
-    		granataText[(manager.sintetagmenes1BKatheta), 0].text = "1B"; // Γράφει Αριθμό Ερώτησης και το γράμμα Β.
+    		gramataText[(manager.sintetagmenes1BKatheta), 0].text = "1B"; // Γράφει Αριθμό Ερώτησης και το γράμμα Β.
     	}
 
     	// Κάθετο 2
@@ -46,7 +46,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[(manager.sintetagmenes2BKatheta), 1].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[(manager.sintetagmenes2BKatheta), 1].image.color = Color.cyan; 
-    		granataText[(manager.sintetagmenes2BKatheta), 1].text = "2B";
+    		gramataText[(manager.sintetagmenes2BKatheta), 1].text = "2B";
     	}
 
     	// Κάθετο 3
@@ -60,7 +60,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[(manager.sintetagmenes3BKatheta), 2].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[(manager.sintetagmenes3BKatheta), 2].image.color = Color.cyan; 
-    		granataText[(manager.sintetagmenes3BKatheta), 2].text = "3B";
+    		gramataText[(manager.sintetagmenes3BKatheta), 2].text = "3B";
     	}
 
     	// Κάθετο 4
@@ -74,7 +74,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[(manager.sintetagmenes4BKatheta), 3].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[(manager.sintetagmenes4BKatheta), 3].image.color = Color.cyan; 
-    		granataText[(manager.sintetagmenes4BKatheta), 3].text = "4B";
+    		gramataText[(manager.sintetagmenes4BKatheta), 3].text = "4B";
     	}
 
     	// Κάθετο 5
@@ -88,7 +88,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[(manager.sintetagmenes5BKatheta), 4].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[(manager.sintetagmenes5BKatheta), 4].image.color = Color.cyan; 
-    		granataText[(manager.sintetagmenes5BKatheta), 4].text = "5B";
+    		gramataText[(manager.sintetagmenes5BKatheta), 4].text = "5B";
     	}
 
     	// Κάθετο 6
@@ -102,7 +102,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[(manager.sintetagmenes6BKatheta), 5].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[(manager.sintetagmenes6BKatheta), 5].image.color = Color.cyan; 
-    		granataText[(manager.sintetagmenes6BKatheta), 5].text = "6B";
+    		gramataText[(manager.sintetagmenes6BKatheta), 5].text = "6B";
     	}
 
     	// Κάθετο 7
@@ -116,7 +116,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[(manager.sintetagmenes7BKatheta), 6].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[(manager.sintetagmenes7BKatheta), 6].image.color = Color.cyan; 
-    		granataText[(manager.sintetagmenes7BKatheta), 6].text = "7B";
+    		gramataText[(manager.sintetagmenes7BKatheta), 6].text = "7B";
     	}
 
     	// Κάθετο 8
@@ -130,7 +130,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[(manager.sintetagmenes8BKatheta), 7].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[(manager.sintetagmenes8BKatheta), 7].image.color = Color.cyan; 
-    		granataText[(manager.sintetagmenes8BKatheta), 7].text = "8B";
+    		gramataText[(manager.sintetagmenes8BKatheta), 7].text = "8B";
     	}
 
     	// Κάθετο 9
@@ -144,7 +144,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[(manager.sintetagmenes9BKatheta), 8].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[(manager.sintetagmenes9BKatheta), 8].image.color = Color.cyan; 
-    		granataText[(manager.sintetagmenes9BKatheta), 8].text = "9B";
+    		gramataText[(manager.sintetagmenes9BKatheta), 8].text = "9B";
     	}
 
     	// Οριζόντιο 1
@@ -161,7 +161,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[0, (manager.sintetagmenes1BOrizantia)].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[0, (manager.sintetagmenes1BOrizantia)].image.color = Color.cyan; 
-    		granataText[0, (manager.sintetagmenes1BOrizantia)].text = "1B";
+    		gramataText[0, (manager.sintetagmenes1BOrizantia)].text = "1B";
     	}
 
     	// Οριζόντιο 2
@@ -175,7 +175,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[1, (manager.sintetagmenes2BOrizantia)].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[1, (manager.sintetagmenes2BOrizantia)].image.color = Color.cyan; 
-    		granataText[1, (manager.sintetagmenes2BOrizantia)].text = "2B";
+    		gramataText[1, (manager.sintetagmenes2BOrizantia)].text = "2B";
     	}
 
     	// Οριζόντιο 3
@@ -189,7 +189,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[2, (manager.sintetagmenes3BOrizantia)].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[2, (manager.sintetagmenes3BOrizantia)].image.color = Color.cyan; 
-    		granataText[2, (manager.sintetagmenes3BOrizantia)].text = "3B";
+    		gramataText[2, (manager.sintetagmenes3BOrizantia)].text = "3B";
     	}
 
     	// Οριζόντιο 4
@@ -203,7 +203,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[3, (manager.sintetagmenes4BOrizantia)].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[3, (manager.sintetagmenes4BOrizantia)].image.color = Color.cyan;
-    		granataText[3, (manager.sintetagmenes4BOrizantia)].text = "4B";
+    		gramataText[3, (manager.sintetagmenes4BOrizantia)].text = "4B";
     	}
 
     	// Οριζόντιο 5
@@ -217,7 +217,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[4, (manager.sintetagmenes5BOrizantia)].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[4, (manager.sintetagmenes5BOrizantia)].image.color = Color.cyan; 
-    		granataText[4, (manager.sintetagmenes5BOrizantia)].text = "5B";
+    		gramataText[4, (manager.sintetagmenes5BOrizantia)].text = "5B";
     	}
 
     	// Οριζόντιο 6
@@ -231,7 +231,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[5, (manager.sintetagmenes6BOrizantia)].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[5, (manager.sintetagmenes6BOrizantia)].image.color = Color.cyan; 
-    		granataText[5, (manager.sintetagmenes6BOrizantia)].text = "6B";
+    		gramataText[5, (manager.sintetagmenes6BOrizantia)].text = "6B";
     	}
 
     	// Οριζόντιο 7
@@ -245,7 +245,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[6, (manager.sintetagmenes7BOrizantia)].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[6, (manager.sintetagmenes7BOrizantia)].image.color = Color.cyan; 
-    		granataText[6, (manager.sintetagmenes7BOrizantia)].text = "7B";
+    		gramataText[6, (manager.sintetagmenes7BOrizantia)].text = "7B";
     	}
 
     	// Οριζόντιο 8
@@ -259,7 +259,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[7, (manager.sintetagmenes8BOrizantia)].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[7, (manager.sintetagmenes8BOrizantia)].image.color = Color.cyan; 
-    		granataText[7, (manager.sintetagmenes8BOrizantia)].text = "8B";
+    		gramataText[7, (manager.sintetagmenes8BOrizantia)].text = "8B";
     	}
     	// Οριζόντιο 9
     	Button9x0.image.color = Color.cyan;
@@ -272,7 +272,7 @@ public partial class Level1 : MonoBehaviour
     	{
     		gramataButton[8, (manager.sintetagmenes9BOrizantia)].interactable = true; // τότε το πλήκτρο ενεργοποιείται,
     		gramataButton[8, (manager.sintetagmenes9BOrizantia)].image.color = Color.cyan; 
-    		granataText[8, (manager.sintetagmenes9BOrizantia)].text = "9B";
+    		gramataText[8, (manager.sintetagmenes9BOrizantia)].text = "9B";
     	}
     }
 

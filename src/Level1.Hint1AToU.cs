@@ -37,14 +37,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -57,11 +57,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "A")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "A")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "A";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "A";
                     aArithmos--;
                     AArithmosText.text = aArithmos.ToString();
                     if (aArithmos == 0)
@@ -120,14 +120,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -140,11 +140,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "B")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "B")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "B";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "B";
                     bArithmos--;
                     BArithmosText.text = bArithmos.ToString();
                     if (bArithmos == 0)
@@ -203,14 +203,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -223,11 +223,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "C")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "C")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "C";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "C";
                     cArithmos--;
                     CArithmosText.text = cArithmos.ToString();
                     if (cArithmos == 0)
@@ -286,14 +286,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -306,11 +306,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "D")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "D")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "D";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "D";
                     dArithmos--;
                     DArithmosText.text = dArithmos.ToString();
                     if (dArithmos == 0)
@@ -369,14 +369,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -389,11 +389,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "E")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "E")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "E";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "E";
                     eArithmos--;
                     EArithmosText.text = eArithmos.ToString();
                     if (eArithmos == 0)
@@ -452,14 +452,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -472,11 +472,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "F")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "F")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "F";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "F";
                     fArithmos--;
                     FArithmosText.text = fArithmos.ToString();
                     if (fArithmos == 0)
@@ -535,14 +535,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -555,11 +555,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "G")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "G")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "G";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "G";
                     gArithmos--;
                     GArithmosText.text = gArithmos.ToString();
                     if (gArithmos == 0)
@@ -618,14 +618,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -638,11 +638,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "H")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "H")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "H";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "H";
                     hArithmos--;
                     HArithmosText.text = hArithmos.ToString();
                     if (hArithmos == 0)
@@ -701,14 +701,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -721,11 +721,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "I")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "I")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "I";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "I";
                     iArithmos--;
                     IArithmosText.text = iArithmos.ToString();
                     if (iArithmos == 0)
@@ -784,14 +784,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -804,11 +804,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "J")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "J")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "J";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "J";
                     jArithmos--;
                     JArithmosText.text = jArithmos.ToString();
                     if (jArithmos == 0)
@@ -867,14 +867,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -887,11 +887,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "K")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "K")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "K";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "K";
                     kArithmos--;
                     KArithmosText.text = kArithmos.ToString();
                     if (kArithmos == 0)
@@ -950,14 +950,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -970,11 +970,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "L")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "L")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "L";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "L";
                     lArithmos--;
                     LArithmosText.text = lArithmos.ToString();
                     if (lArithmos == 0)
@@ -1033,14 +1033,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -1053,11 +1053,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "M")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "M")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "M";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "M";
                     mArithmos--;
                     MArithmosText.text = mArithmos.ToString();
                     if (mArithmos == 0)
@@ -1116,14 +1116,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -1136,11 +1136,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "N")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "N")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "N";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "N";
                     nArithmos--;
                     NArithmosText.text = nArithmos.ToString();
                     if (nArithmos == 0)
@@ -1199,14 +1199,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -1219,11 +1219,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "O")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "O")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "O";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "O";
                     oArithmos--;
                     OArithmosText.text = oArithmos.ToString();
                     if (oArithmos == 0)
@@ -1282,14 +1282,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -1302,11 +1302,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "P")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "P")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "P";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "P";
                     pArithmos--;
                     PArithmosText.text = pArithmos.ToString();
                     if (pArithmos == 0)
@@ -1365,14 +1365,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -1385,11 +1385,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "Q")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "Q")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "Q";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "Q";
                     qArithmos--;
                     QArithmosText.text = qArithmos.ToString();
                     if (qArithmos == 0)
@@ -1448,14 +1448,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -1468,11 +1468,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "R")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "R")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "R";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "R";
                     rArithmos--;
                     RArithmosText.text = rArithmos.ToString();
                     if (rArithmos == 0)
@@ -1531,14 +1531,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -1551,11 +1551,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "S")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "S")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "S";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "S";
                     sArithmos--;
                     SArithmosText.text = sArithmos.ToString();
                     if (sArithmos == 0)
@@ -1614,14 +1614,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -1634,11 +1634,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "T")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "T")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "T";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "T";
                     tArithmos--;
                     TArithmosText.text = tArithmos.ToString();
                     if (tArithmos == 0)
@@ -1697,14 +1697,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -1717,11 +1717,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "U")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "U")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "U";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "U";
                     uArithmos--;
                     UArithmosText.text = uArithmos.ToString();
                     if (uArithmos == 0)

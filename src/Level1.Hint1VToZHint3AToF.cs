@@ -53,7 +53,7 @@ public partial class Level1 : MonoBehaviour
 
             // Only empty cells whose stored value is not "-" light up. Filled cells and "-" cells
             // keep their own colour.
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
@@ -62,7 +62,7 @@ public partial class Level1 : MonoBehaviour
 
             // The same test runs again after the wait, so only a cell that was turned green is set
             // back to white.
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -75,13 +75,13 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                // granataText and manager.grama share the same [i, j] indexing over the 9×9 grid.
+                // gramataText and manager.grama share the same [i, j] indexing over the 9×9 grid.
                 // The stored value must equal "V" exactly.
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "V")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "V")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "V";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "V";
                     vArithmos--;
                     VArithmosText.text = vArithmos.ToString();
                     // The count drops by one per revealed cell, and the V button is disabled only
@@ -146,14 +146,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -166,11 +166,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "W")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "W")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "W";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "W";
                     wArithmos--;
                     WArithmosText.text = wArithmos.ToString();
                     if (wArithmos == 0)
@@ -229,14 +229,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -249,11 +249,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "X")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "X")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "X";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "X";
                     xArithmos--;
                     XArithmosText.text = xArithmos.ToString();
                     if (xArithmos == 0)
@@ -312,14 +312,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -332,11 +332,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "Y")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "Y")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "Y";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "Y";
                     yArithmos--;
                     YArithmosText.text = yArithmos.ToString();
                     if (yArithmos == 0)
@@ -395,14 +395,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -416,11 +416,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "Z")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "Z")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "Z";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "Z";
                     zArithmos--;
                     ZArithmosText.text = zArithmos.ToString();
                     if (zArithmos == 0)
@@ -481,14 +481,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -505,11 +505,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "A")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "A")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "A";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "A";
                     aArithmos--;
                     AArithmosText.text = aArithmos.ToString();
                     if (aArithmos == 0)
@@ -566,14 +566,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -588,11 +588,11 @@ public partial class Level1 : MonoBehaviour
             for (int j = 0; j < 9; j++)
             {
                 // The scan runs to the end with no break, unlike the single-letter hints.
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "B")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "B")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "B";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "B";
                     bArithmos--;
                     BArithmosText.text = bArithmos.ToString();
                     if (bArithmos == 0)
@@ -647,14 +647,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -668,11 +668,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "C")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "C")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "C";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "C";
                     cArithmos--;
                     CArithmosText.text = cArithmos.ToString();
                     if (cArithmos == 0)
@@ -726,14 +726,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -746,11 +746,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "D")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "D")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "D";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "D";
                     dArithmos--;
                     DArithmosText.text = dArithmos.ToString();
                     if (dArithmos == 0)
@@ -804,14 +804,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -825,11 +825,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "E")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "E")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "E";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "E";
                     eArithmos--;
                     EArithmosText.text = eArithmos.ToString();
                     if (eArithmos == 0)
@@ -884,14 +884,14 @@ public partial class Level1 : MonoBehaviour
             int x = Random.Range(0, 9);
             int y = Random.Range(0, 9);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
 
             yield return new WaitForSeconds(0.1f);
 
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -905,11 +905,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "F")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "F")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "F";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "F";
                     fArithmos--;
                     FArithmosText.text = fArithmos.ToString();
                     if (fArithmos == 0)

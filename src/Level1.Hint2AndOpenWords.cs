@@ -39,10 +39,10 @@ public partial class Level1 : MonoBehaviour {
 
             // This writes the solution string into the square's label. The counter update on the
             // next line reads the same grama cell.
-            granataText[i, j].text = manager.grama[i, j];
-            epigmenoTetragonoMiosiGmaton(i, j);
+            gramataText[i, j].text = manager.grama[i, j];
+            EpilegmenoTetragonoMiosiGramaton(i, j);
             gramataButton[i, j].image.color = Color.green;
-            granataText[i, j].color = Color.white;
+            gramataText[i, j].color = Color.white;
             // Turning the square non-interactable keeps it from being chosen again, so it cannot
             // be paid for twice.
             gramataButton[i, j].interactable = false;
@@ -65,7 +65,7 @@ public partial class Level1 : MonoBehaviour {
 	/// one-character strings "A" to "Z" match. Any other cell value, such as "-", changes no
 	/// counter. At most one branch can match, because each compares against a different string.
 	/// </summary>
-	private void epigmenoTetragonoMiosiGmaton (int i, int j){
+	private void EpilegmenoTetragonoMiosiGramaton (int i, int j){
 		
 		if (manager.grama [i, j] == "A"){
 			aArithmos--;
@@ -232,10 +232,10 @@ public partial class Level1 : MonoBehaviour {
 		if (manager.grama[x,y]!="-" && manager.grama[x+1,y]!="-" && manager.grama[x,y]!="1B" && manager.grama[x+1,y]!="1B" )
 		{	
 			gramataButton[x,y].interactable=true;
-			anixtoText[0]=granataText[x,y];
+			anixtoText[0]=gramataText[x,y];
 			
 			gramataButton[x+1,y].interactable=true;
-			anixtoText[1]=granataText[x+1,y];
+			anixtoText[1]=gramataText[x+1,y];
 			arithmosGramatonLexis=2;
 			
 			// In this branch each step checks that the row stays below 9, which means rows 0 to 8.
@@ -244,43 +244,43 @@ public partial class Level1 : MonoBehaviour {
 			if(x+2 < 9 && manager.grama[x+2,y]!="-")
 			{	
 				gramataButton[x+2,y].interactable=true;
-				anixtoText[2]=granataText[x+2,y];
+				anixtoText[2]=gramataText[x+2,y];
 				arithmosGramatonLexis=3;
 				
 				if(x+3 < 9 && manager.grama[x+3,y]!="-")
 				{
 					gramataButton[x+3,y].interactable=true;
-					anixtoText[3]=granataText[x+3,y];	
+					anixtoText[3]=gramataText[x+3,y];	
 					arithmosGramatonLexis=4;
 					
 					if(x+4 < 9 && manager.grama[x+4,y]!="-")
 					{
 						gramataButton[x+4,y].interactable=true;
-						anixtoText[4]=granataText[x+4,y];
+						anixtoText[4]=gramataText[x+4,y];
 						arithmosGramatonLexis=5;
 						
 						if(x+5 < 9 && manager.grama[x+5,y]!="-")
 						{
 							gramataButton[x+5,y].interactable=true;
-							anixtoText[5]=granataText[x+5,y];
+							anixtoText[5]=gramataText[x+5,y];
 							arithmosGramatonLexis=6;
 							
 							if(x+6 < 9 && manager.grama[x+6,y]!="-")
 							{
 								gramataButton[x+6,y].interactable=true;
-								anixtoText[6]=granataText[x+6,y];
+								anixtoText[6]=gramataText[x+6,y];
 								arithmosGramatonLexis=7;
 								
 								if(x+7 < 9 && manager.grama[x+7,y]!="-")
 								{
 									gramataButton[x+7,y].interactable=true;
-									anixtoText[7]=granataText[x+7,y];
+									anixtoText[7]=gramataText[x+7,y];
 									arithmosGramatonLexis=8;
 									
 									if(x+8 < 9 && manager.grama[x+8,y]!="-")
 									{
 										gramataButton[x+8,y].interactable=true;
-										anixtoText[8]=granataText[x+8,y];
+										anixtoText[8]=gramataText[x+8,y];
 										arithmosGramatonLexis=9;
 									}
 								}
@@ -298,46 +298,46 @@ public partial class Level1 : MonoBehaviour {
 			// shifts by one more row, so the slot index is always the row minus the branch's first
 			// row.
 			gramataButton[x+1,y].interactable=true;
-			anixtoText[0]=granataText[x+1,y];
+			anixtoText[0]=gramataText[x+1,y];
 			
 			gramataButton[x+2,y].interactable=true;
-			anixtoText[1]=granataText[x+2,y];
+			anixtoText[1]=gramataText[x+2,y];
 			arithmosGramatonLexis=2;
 			
 			if(manager.grama[x+3,y]!="-")
 			{	
 				gramataButton[x+3,y].interactable=true;
-				anixtoText[2]=granataText[x+3,y];
+				anixtoText[2]=gramataText[x+3,y];
 				arithmosGramatonLexis=3;
 				
 				if(manager.grama[x+4,y]!="-")
 				{
 					gramataButton[x+4,y].interactable=true;
-					anixtoText[3]=granataText[x+4,y]; 
+					anixtoText[3]=gramataText[x+4,y]; 
 					arithmosGramatonLexis=4;
 					
 					if(manager.grama[x+5,y]!="-")
 					{
 						gramataButton[x+5,y].interactable=true ;
-						anixtoText[4]=granataText[x+5,y];
+						anixtoText[4]=gramataText[x+5,y];
 						arithmosGramatonLexis=5;
 						
 						if(manager.grama[x+6,y]!="-")
 						{
 							gramataButton[x+6,y].interactable=true;
-							anixtoText[5]=granataText[x+6,y];
+							anixtoText[5]=gramataText[x+6,y];
 							arithmosGramatonLexis=6;
 							
 							if(manager.grama[x+7,y]!="-")
 							{
 								gramataButton[x+7,y].interactable=true;
-								anixtoText[6]=granataText[x+7,y];
+								anixtoText[6]=gramataText[x+7,y];
 								arithmosGramatonLexis=7;
 								
 								if(manager.grama[x+8,y]!="-")
 								{
 									gramataButton[x+8,y].interactable=true;
-									anixtoText[7]=granataText[x+8,y]; 
+									anixtoText[7]=gramataText[x+8,y]; 
 									arithmosGramatonLexis=8;
 								}
 								
@@ -354,40 +354,40 @@ public partial class Level1 : MonoBehaviour {
 		{
 			
 			gramataButton[x+2,y].interactable=true;
-			anixtoText[0]=granataText[x+2,y];
+			anixtoText[0]=gramataText[x+2,y];
 			
 			gramataButton[x+3,y].interactable=true;
-			anixtoText[1]=granataText[x+3,y];
+			anixtoText[1]=gramataText[x+3,y];
 			arithmosGramatonLexis=2;
 			
 			if(manager.grama[x+4,y]!="-")
 			{	
 				gramataButton[x+4,y].interactable=true;
-				anixtoText[2]=granataText[x+4,y];
+				anixtoText[2]=gramataText[x+4,y];
 				arithmosGramatonLexis=3;
 				
 				if(manager.grama[x+5,y]!="-")
 				{
 					gramataButton[x+5,y].interactable=true;
-					anixtoText[3]=granataText[x+5,y];
+					anixtoText[3]=gramataText[x+5,y];
 					arithmosGramatonLexis=4;
 					
 					if(manager.grama[x+6,y]!="-")
 					{
 						gramataButton[x+6,y].interactable=true ;
-						anixtoText[4]=granataText[x+6,y];
+						anixtoText[4]=gramataText[x+6,y];
 						arithmosGramatonLexis=5;
 						
 						if(manager.grama[x+7,y]!="-")
 						{
 							gramataButton[x+7,y].interactable=true;
-							anixtoText[5]=granataText[x+7,y];
+							anixtoText[5]=gramataText[x+7,y];
 							arithmosGramatonLexis=6;
 							
 							if(manager.grama[x+8,y]!="-")
 							{
 								gramataButton[x+8,y].interactable=true;
-								anixtoText[6]=granataText[x+8,y]; 
+								anixtoText[6]=gramataText[x+8,y]; 
 								arithmosGramatonLexis=7;
 							}
 						}  
@@ -399,34 +399,34 @@ public partial class Level1 : MonoBehaviour {
 		else if (manager.grama[x+3,y]!="-" && manager.grama[x+4,y]!="-" && manager.grama[x+3,y]!="4B" && manager.grama[x+4,y]!="4B")
 		{			
 			gramataButton[x+3,y].interactable=true;
-			anixtoText[0]=granataText[x+3,y];
+			anixtoText[0]=gramataText[x+3,y];
 			
 			gramataButton[x+4,y].interactable=true;
-			anixtoText[1]=granataText[x+4,y];
+			anixtoText[1]=gramataText[x+4,y];
 			arithmosGramatonLexis=2;
 			
 			if(manager.grama[x+5,y]!="-")
 			{	
 				gramataButton[x+5,y].interactable=true;
-				anixtoText[2]=granataText[x+5,y];
+				anixtoText[2]=gramataText[x+5,y];
 				arithmosGramatonLexis=3;
 				
 				if(manager.grama[x+6,y]!="-")
 				{
 					gramataButton[x+6,y].interactable=true;
-					anixtoText[3]=granataText[x+6,y];
+					anixtoText[3]=gramataText[x+6,y];
 					arithmosGramatonLexis=4;
 					
 					if(manager.grama[x+7,y]!="-")
 					{
 						gramataButton[x+7,y].interactable=true ;
-						anixtoText[4]=granataText[x+7,y];
+						anixtoText[4]=gramataText[x+7,y];
 						arithmosGramatonLexis=5;
 						
 						if(manager.grama[x+8,y]!="-")
 						{
 							gramataButton[x+8,y].interactable=true;
-							anixtoText[5]=granataText[x+8,y];
+							anixtoText[5]=gramataText[x+8,y];
 							arithmosGramatonLexis=6;
 						}
 					}
@@ -439,28 +439,28 @@ public partial class Level1 : MonoBehaviour {
 		else if (manager.grama[x+4,y]!="-" && manager.grama[x+5,y]!="-")
 		{			
 			gramataButton[x+4,y].interactable=true;
-			anixtoText[0]=granataText[x+4,y];
+			anixtoText[0]=gramataText[x+4,y];
 			
 			gramataButton[x+5,y].interactable=true;
-			anixtoText[1]=granataText[x+5,y];
+			anixtoText[1]=gramataText[x+5,y];
 			arithmosGramatonLexis=2;
 			
 			if(manager.grama[x+6,y]!="-")
 			{	
 				gramataButton[x+6,y].interactable=true;
-				anixtoText[2]=granataText[x+6,y];
+				anixtoText[2]=gramataText[x+6,y];
 				arithmosGramatonLexis=3;
 				
 				if(manager.grama[x+7,y]!="-")
 				{
 					gramataButton[x+7,y].interactable=true;
-					anixtoText[3]=granataText[x+7,y];
+					anixtoText[3]=gramataText[x+7,y];
 					arithmosGramatonLexis=4;
 					
 					if(manager.grama[x+8,y]!="-")
 					{
 						gramataButton[x+8,y].interactable=true ;
-						anixtoText[4]=granataText[x+8,y];
+						anixtoText[4]=gramataText[x+8,y];
 						arithmosGramatonLexis=5;
 					}
 				}
@@ -472,22 +472,22 @@ public partial class Level1 : MonoBehaviour {
 		{
 			
 			gramataButton[x+5,y].interactable=true;
-			anixtoText[0]=granataText[x+5,y];
+			anixtoText[0]=gramataText[x+5,y];
 			
 			gramataButton[x+6,y].interactable=true;
-			anixtoText[1]=granataText[x+6,y];
+			anixtoText[1]=gramataText[x+6,y];
 			arithmosGramatonLexis=2;
 			
 			if(manager.grama[x+7,y]!="-")
 			{	
 				gramataButton[x+7,y].interactable=true;
-				anixtoText[2]=granataText[x+7,y];
+				anixtoText[2]=gramataText[x+7,y];
 				arithmosGramatonLexis=3;
 				
 				if(manager.grama[x+8,y]!="-")
 				{
 					gramataButton[x+8,y].interactable=true;
-					anixtoText[3]=granataText[x+8,y];
+					anixtoText[3]=gramataText[x+8,y];
 					arithmosGramatonLexis=4;
 				}
 			}
@@ -497,16 +497,16 @@ public partial class Level1 : MonoBehaviour {
 		{
 			
 			gramataButton[x+6,y].interactable=true;
-			anixtoText[0]=granataText[x+6,y];
+			anixtoText[0]=gramataText[x+6,y];
 			
 			gramataButton[x+7,y].interactable=true;
-			anixtoText[1]=granataText[x+7,y];
+			anixtoText[1]=gramataText[x+7,y];
 			arithmosGramatonLexis=2;
 			
 			if(manager.grama[x+8,y]!="-")
 			{	
 				gramataButton[x+8,y].interactable=true;
-				anixtoText[2]=granataText[x+8,y];
+				anixtoText[2]=gramataText[x+8,y];
 				arithmosGramatonLexis=3;
 			}
 		}
@@ -515,10 +515,10 @@ public partial class Level1 : MonoBehaviour {
 		{
 			
 			gramataButton[x+7,y].interactable=true;
-			anixtoText[0]=granataText[x+7,y];
+			anixtoText[0]=gramataText[x+7,y];
 			
 			gramataButton[x+8,y].interactable=true;
-			anixtoText[1]=granataText[x+8,y];
+			anixtoText[1]=gramataText[x+8,y];
 			
 			// This is the last fallback: a word of exactly the two bottom-most cells checked, x+7
 			// and x+8.
@@ -537,10 +537,10 @@ public partial class Level1 : MonoBehaviour {
 		if (manager.grama[x,y]!="-" && manager.grama[x,y+1]!="-" && manager.grama[x,y]!="1B" && manager.grama[x,y+1]!="1B" )
 		{	
 			gramataButton[x,y].interactable=true;
-			anixtoText[0]=granataText[x,y];
+			anixtoText[0]=gramataText[x,y];
 			
 			gramataButton[x,y+1].interactable=true;
-			anixtoText[1]=granataText[x,y+1];
+			anixtoText[1]=gramataText[x,y+1];
 			arithmosGramatonLexis=2;
 			
 			// This branch checks that the column stays below 9, which means columns 0 to 8, before
@@ -548,43 +548,43 @@ public partial class Level1 : MonoBehaviour {
 			if(y+2 < 9 && manager.grama[x,y+2]!="-")
 			{	
 				gramataButton[x,y+2].interactable=true;
-				anixtoText[2]=granataText[x,y+2];
+				anixtoText[2]=gramataText[x,y+2];
 				arithmosGramatonLexis=3;
 				
 				if(y+3 < 9 && manager.grama[x,y+3]!="-")
 				{
 					gramataButton[x,y+3].interactable=true;
-					anixtoText[3]=granataText[x,y+3];	
+					anixtoText[3]=gramataText[x,y+3];	
 					arithmosGramatonLexis=4;
 					
 					if(y+4 < 9 && manager.grama[x,y+4]!="-")
 					{
 						gramataButton[x,y+4].interactable=true;
-						anixtoText[4]=granataText[x,y+4];
+						anixtoText[4]=gramataText[x,y+4];
 						arithmosGramatonLexis=5;
 						
 						if(y+5 < 9 && manager.grama[x,y+5]!="-")
 						{
 							gramataButton[x,y+5].interactable=true;
-							anixtoText[5]=granataText[x,y+5];
+							anixtoText[5]=gramataText[x,y+5];
 							arithmosGramatonLexis=6;
 							
 							if(y+6 < 9 && manager.grama[x,y+6]!="-")
 							{
 								gramataButton[x,y+6].interactable=true;
-								anixtoText[6]=granataText[x,y+6];
+								anixtoText[6]=gramataText[x,y+6];
 								arithmosGramatonLexis=7;
 								
 								if(y+7 < 9 && manager.grama[x,y+7]!="-")
 								{
 									gramataButton[x,y+7].interactable=true;
-									anixtoText[7]=granataText[x,y+7];
+									anixtoText[7]=gramataText[x,y+7];
 									arithmosGramatonLexis=8;
 									
 									if(y+8 <9 && manager.grama[x,y+8]!="-")
 									{
 										gramataButton[x,y+8].interactable=true;
-										anixtoText[8]=granataText[x,y+8];
+										anixtoText[8]=gramataText[x,y+8];
 										arithmosGramatonLexis=9;
 									}
 								}
@@ -601,46 +601,46 @@ public partial class Level1 : MonoBehaviour {
 			// Here the word begins at y+1. Columns y+3 to y+5 are checked against the bound of 9,
 			// and the cells past them are read without that check.
 			gramataButton[x,y+1].interactable=true;
-			anixtoText[0]=granataText[x,y+1];
+			anixtoText[0]=gramataText[x,y+1];
 			
 			gramataButton[x,y+2].interactable=true;
-			anixtoText[1]=granataText[x,y+2];
+			anixtoText[1]=gramataText[x,y+2];
 			arithmosGramatonLexis=2;
 			
 			if(y+3 < 9 && manager.grama[x,y+3]!="-")
 			{	
 				gramataButton[x,y+3].interactable=true;
-				anixtoText[2]=granataText[x,y+3];
+				anixtoText[2]=gramataText[x,y+3];
 				arithmosGramatonLexis=3;
 				
 				if(y+4 < 9 && manager.grama[x,y+4]!="-")
 				{
 					gramataButton[x,y+4].interactable=true;
-					anixtoText[3]=granataText[x,y+4]; 
+					anixtoText[3]=gramataText[x,y+4]; 
 					arithmosGramatonLexis=4;
 					
 					if(y+5 < 9 && manager.grama[x,y+5]!="-")
 					{
 						gramataButton[x,y+5].interactable=true ;
-						anixtoText[4]=granataText[x,y+5];
+						anixtoText[4]=gramataText[x,y+5];
 						arithmosGramatonLexis=5;
 						
 						if(manager.grama[x,y+6]!="-")
 						{
 							gramataButton[x,y+6].interactable=true;
-							anixtoText[5]=granataText[x,y+6];
+							anixtoText[5]=gramataText[x,y+6];
 							arithmosGramatonLexis=6;
 							
 							if(manager.grama[x,y+7]!="-")
 							{
 								gramataButton[x,y+7].interactable=true;
-								anixtoText[6]=granataText[x,y+7];
+								anixtoText[6]=gramataText[x,y+7];
 								arithmosGramatonLexis=7;
 								
 								if(manager.grama[x,y+8]!="-")
 								{
 									gramataButton[x,y+8].interactable=true;
-									anixtoText[7]=granataText[x,y+8]; 
+									anixtoText[7]=gramataText[x,y+8]; 
 									arithmosGramatonLexis=8;
 								}
 								
@@ -657,40 +657,40 @@ public partial class Level1 : MonoBehaviour {
 		{
 			
 			gramataButton[x,y+2].interactable=true;
-			anixtoText[0]=granataText[x,y+2];
+			anixtoText[0]=gramataText[x,y+2];
 			
 			gramataButton[x,y+3].interactable=true;
-			anixtoText[1]=granataText[x,y+3];
+			anixtoText[1]=gramataText[x,y+3];
 			arithmosGramatonLexis=2;
 			
 			if(manager.grama[x,y+4]!="-")
 			{	
 				gramataButton[x,y+4].interactable=true;
-				anixtoText[2]=granataText[x,y+4];
+				anixtoText[2]=gramataText[x,y+4];
 				arithmosGramatonLexis=3;
 				
 				if(manager.grama[x,y+5]!="-")
 				{
 					gramataButton[x,y+5].interactable=true;
-					anixtoText[3]=granataText[x,y+5];
+					anixtoText[3]=gramataText[x,y+5];
 					arithmosGramatonLexis=4;
 					
 					if(manager.grama[x,y+6]!="-")
 					{
 						gramataButton[x,y+6].interactable=true ;
-						anixtoText[4]=granataText[x,y+6];
+						anixtoText[4]=gramataText[x,y+6];
 						arithmosGramatonLexis=5;
 						
 						if(manager.grama[x,y+7]!="-")
 						{
 							gramataButton[x,y+7].interactable=true;
-							anixtoText[5]=granataText[x,y+7];
+							anixtoText[5]=gramataText[x,y+7];
 							arithmosGramatonLexis=6;
 							
 							if(manager.grama[x,y+8]!="-")
 							{
 								gramataButton[x,y+8].interactable=true;
-								anixtoText[6]=granataText[x,y+8]; 
+								anixtoText[6]=gramataText[x,y+8]; 
 								arithmosGramatonLexis=7;
 							}
 						}  
@@ -704,34 +704,34 @@ public partial class Level1 : MonoBehaviour {
 		else if (manager.grama[x,y+3]!="-" && manager.grama[x,y+4]!="-")
 		{			
 			gramataButton[x,y+3].interactable=true;
-			anixtoText[0]=granataText[x,y+3];
+			anixtoText[0]=gramataText[x,y+3];
 			
 			gramataButton[x,y+4].interactable=true;
-			anixtoText[1]=granataText[x,y+4];
+			anixtoText[1]=gramataText[x,y+4];
 			arithmosGramatonLexis=2;
 			
 			if(manager.grama[x,y+5]!="-")
 			{	
 				gramataButton[x,y+5].interactable=true;
-				anixtoText[2]=granataText[x,y+5];
+				anixtoText[2]=gramataText[x,y+5];
 				arithmosGramatonLexis=3;
 				
 				if(manager.grama[x,y+6]!="-")
 				{
 					gramataButton[x,y+6].interactable=true;
-					anixtoText[3]=granataText[x,y+6];
+					anixtoText[3]=gramataText[x,y+6];
 					arithmosGramatonLexis=4;
 					
 					if(manager.grama[x,y+7]!="-")
 					{
 						gramataButton[x,y+7].interactable=true ;
-						anixtoText[4]=granataText[x,y+7];
+						anixtoText[4]=gramataText[x,y+7];
 						arithmosGramatonLexis=5;
 						
 						if(manager.grama[x,y+8]!="-")
 						{
 							gramataButton[x,y+8].interactable=true;
-							anixtoText[5]=granataText[x,y+8];
+							anixtoText[5]=gramataText[x,y+8];
 							arithmosGramatonLexis=6;
 						}
 					}
@@ -744,28 +744,28 @@ public partial class Level1 : MonoBehaviour {
 		else if (manager.grama[x,y+4]!="-" && manager.grama[x,y+5]!="-")
 		{			
 			gramataButton[x,y+4].interactable=true;
-			anixtoText[0]=granataText[x,y+4];
+			anixtoText[0]=gramataText[x,y+4];
 			
 			gramataButton[x,y+5].interactable=true;
-			anixtoText[1]=granataText[x,y+5];
+			anixtoText[1]=gramataText[x,y+5];
 			arithmosGramatonLexis=2;
 			
 			if(manager.grama[x,y+6]!="-")
 			{	
 				gramataButton[x,y+6].interactable=true;
-				anixtoText[2]=granataText[x,y+6];
+				anixtoText[2]=gramataText[x,y+6];
 				arithmosGramatonLexis=3;
 				
 				if(manager.grama[x,y+7]!="-")
 				{
 					gramataButton[x,y+7].interactable=true;
-					anixtoText[3]=granataText[x,y+7];
+					anixtoText[3]=gramataText[x,y+7];
 					arithmosGramatonLexis=4;
 					
 					if(manager.grama[x,y+8]!="-")
 					{
 						gramataButton[x,y+8].interactable=true ;
-						anixtoText[4]=granataText[x,y+8];
+						anixtoText[4]=gramataText[x,y+8];
 						arithmosGramatonLexis=5;
 					}
 				}
@@ -777,22 +777,22 @@ public partial class Level1 : MonoBehaviour {
 		{
 			
 			gramataButton[x,y+5].interactable=true;
-			anixtoText[0]=granataText[x,y+5];
+			anixtoText[0]=gramataText[x,y+5];
 			
 			gramataButton[x,y+6].interactable=true;
-			anixtoText[1]=granataText[x,y+6];
+			anixtoText[1]=gramataText[x,y+6];
 			arithmosGramatonLexis=2;
 			
 			if(manager.grama[x,y+7]!="-")
 			{	
 				gramataButton[x,y+7].interactable=true;
-				anixtoText[2]=granataText[x,y+7];
+				anixtoText[2]=gramataText[x,y+7];
 				arithmosGramatonLexis=3;
 				
 				if(manager.grama[x,y+8]!="-")
 				{
 					gramataButton[x,y+8].interactable=true;
-					anixtoText[3]=granataText[x,y+8];
+					anixtoText[3]=gramataText[x,y+8];
 					arithmosGramatonLexis=4;
 				}
 			}
@@ -802,16 +802,16 @@ public partial class Level1 : MonoBehaviour {
 		{
 			
 			gramataButton[x,y+6].interactable=true;
-			anixtoText[0]=granataText[x,y+6];
+			anixtoText[0]=gramataText[x,y+6];
 			
 			gramataButton[x,y+7].interactable=true;
-			anixtoText[1]=granataText[x,y+7];
+			anixtoText[1]=gramataText[x,y+7];
 			arithmosGramatonLexis=2;
 			
 			if(manager.grama[x,y+8]!="-")
 			{	
 				gramataButton[x,y+8].interactable=true;
-				anixtoText[2]=granataText[x,y+8];
+				anixtoText[2]=gramataText[x,y+8];
 				arithmosGramatonLexis=3;
 			}
 		}
@@ -820,10 +820,10 @@ public partial class Level1 : MonoBehaviour {
 		{
 			
 			gramataButton[x,y+7].interactable=true;
-			anixtoText[0]=granataText[x,y+7];
+			anixtoText[0]=gramataText[x,y+7];
 			
 			gramataButton[x,y+8].interactable=true;
-			anixtoText[1]=granataText[x,y+8];
+			anixtoText[1]=gramataText[x,y+8];
 			
 			arithmosGramatonLexis=2;
 		}

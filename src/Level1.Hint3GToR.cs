@@ -51,14 +51,14 @@ public partial class Level1 : MonoBehaviour
             int x = UnityEngine.Random.Range(0, 9);
             int y = UnityEngine.Random.Range(0, 9);
             // Cells that already hold a letter, and "-" cells, are never coloured here.
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
             yield return new WaitForSeconds(0.1f);
             // The test is repeated after the wait, so only a cell that is still empty and not "-"
             // is set back to white.
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -74,11 +74,11 @@ public partial class Level1 : MonoBehaviour
             {
                 // Only empty cells whose answer is G are filled. A G the player already placed is
                 // skipped, so it is not counted twice.
-                if (granataText[z, s].text == string.Empty && manager.grama[z, s] == "G")
+                if (gramataText[z, s].text == string.Empty && manager.grama[z, s] == "G")
                 {
                     gramataButton[z, s].image.color = Color.green;
-                    granataText[z, s].color = Color.white;
-                    granataText[z, s].text = "G";
+                    gramataText[z, s].color = Color.white;
+                    gramataText[z, s].text = "G";
                     // gArithmos drops by one for each revealed cell. For example, 3 before the
                     // hint with two empty G cells leaves 1, and the G button stays enabled.
                     gArithmos--;
@@ -138,12 +138,12 @@ public partial class Level1 : MonoBehaviour
             // Same independent random draw as in the G version, so repeats are possible.
             int x = UnityEngine.Random.Range(0, 9);
             int y = UnityEngine.Random.Range(0, 9);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
             yield return new WaitForSeconds(0.1f);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -156,11 +156,11 @@ public partial class Level1 : MonoBehaviour
             for (int s = 0; s < 9; s++)
             {
                 // Filled H cells and cells whose answer is another letter are left untouched.
-                if (granataText[z, s].text == string.Empty && manager.grama[z, s] == "H")
+                if (gramataText[z, s].text == string.Empty && manager.grama[z, s] == "H")
                 {
                     gramataButton[z, s].image.color = Color.green;
-                    granataText[z, s].color = Color.white;
-                    granataText[z, s].text = "H";
+                    gramataText[z, s].color = Color.white;
+                    gramataText[z, s].text = "H";
                     // Lowered once per newly revealed H, never for cells the player had already
                     // filled.
                     hArithmos--;
@@ -214,12 +214,12 @@ public partial class Level1 : MonoBehaviour
         {
             int x = UnityEngine.Random.Range(0, 9);
             int y = UnityEngine.Random.Range(0, 9);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
             yield return new WaitForSeconds(0.1f);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -230,11 +230,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int s = 0; s < 9; s++)
             {
-                if (granataText[z, s].text == string.Empty && manager.grama[z, s] == "I")
+                if (gramataText[z, s].text == string.Empty && manager.grama[z, s] == "I")
                 {
                     gramataButton[z, s].image.color = Color.green;
-                    granataText[z, s].color = Color.white;
-                    granataText[z, s].text = "I";
+                    gramataText[z, s].color = Color.white;
+                    gramataText[z, s].text = "I";
                     iArithmos--;
                     IArithmosText.text = iArithmos.ToString();
                     if (iArithmos == 0)
@@ -284,12 +284,12 @@ public partial class Level1 : MonoBehaviour
         {
             int x = UnityEngine.Random.Range(0, 9);
             int y = UnityEngine.Random.Range(0, 9);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
             yield return new WaitForSeconds(0.1f);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -300,11 +300,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int s = 0; s < 9; s++)
             {
-                if (granataText[z, s].text == string.Empty && manager.grama[z, s] == "J")
+                if (gramataText[z, s].text == string.Empty && manager.grama[z, s] == "J")
                 {
                     gramataButton[z, s].image.color = Color.green;
-                    granataText[z, s].color = Color.white;
-                    granataText[z, s].text = "J";
+                    gramataText[z, s].color = Color.white;
+                    gramataText[z, s].text = "J";
                     // gramaJEgrafi runs once per revealed J cell, after the text is set and before
                     // jArithmos is lowered.
                     gramaJEgrafi();
@@ -357,14 +357,14 @@ public partial class Level1 : MonoBehaviour
         {
             int x = UnityEngine.Random.Range(0, 9);
             int y = UnityEngine.Random.Range(0, 9);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
             // While this wait is pending, control returns to Unity each step. The gem change above
             // is already visible.
             yield return new WaitForSeconds(0.1f);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -377,11 +377,11 @@ public partial class Level1 : MonoBehaviour
             {
                 // Only empty K cells are revealed. If none remain, the gems are still spent and
                 // the counter is unchanged.
-                if (granataText[z, s].text == string.Empty && manager.grama[z, s] == "K")
+                if (gramataText[z, s].text == string.Empty && manager.grama[z, s] == "K")
                 {
                     gramataButton[z, s].image.color = Color.green;
-                    granataText[z, s].color = Color.white;
-                    granataText[z, s].text = "K";
+                    gramataText[z, s].color = Color.white;
+                    gramataText[z, s].text = "K";
                     kArithmos--;
                     KArithmosText.text = kArithmos.ToString();
                     if (kArithmos == 0)
@@ -430,12 +430,12 @@ public partial class Level1 : MonoBehaviour
         {
             int x = UnityEngine.Random.Range(0, 9);
             int y = UnityEngine.Random.Range(0, 9);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
             yield return new WaitForSeconds(0.1f);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -447,11 +447,11 @@ public partial class Level1 : MonoBehaviour
             for (int s = 0; s < 9; s++)
             {
                 // Filled and "-" cells are never rewritten by this pass.
-                if (granataText[z, s].text == string.Empty && manager.grama[z, s] == "L")
+                if (gramataText[z, s].text == string.Empty && manager.grama[z, s] == "L")
                 {
                     gramataButton[z, s].image.color = Color.green;
-                    granataText[z, s].color = Color.white;
-                    granataText[z, s].text = "L";
+                    gramataText[z, s].color = Color.white;
+                    gramataText[z, s].text = "L";
                     // For example, 2 empty L cells with lArithmos at 2 brings it to 0, and the L
                     // button is disabled.
                     lArithmos--;
@@ -502,12 +502,12 @@ public partial class Level1 : MonoBehaviour
         {
             int x = UnityEngine.Random.Range(0, 9);
             int y = UnityEngine.Random.Range(0, 9);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
             yield return new WaitForSeconds(0.1f);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -520,11 +520,11 @@ public partial class Level1 : MonoBehaviour
             {
                 // The match is on the stored answer in manager.grama, not on anything the player
                 // typed.
-                if (granataText[z, s].text == string.Empty && manager.grama[z, s] == "M")
+                if (gramataText[z, s].text == string.Empty && manager.grama[z, s] == "M")
                 {
                     gramataButton[z, s].image.color = Color.green;
-                    granataText[z, s].color = Color.white;
-                    granataText[z, s].text = "M";
+                    gramataText[z, s].color = Color.white;
+                    gramataText[z, s].text = "M";
                     mArithmos--;
                     MArithmosText.text = mArithmos.ToString();
                     if (mArithmos == 0)
@@ -574,12 +574,12 @@ public partial class Level1 : MonoBehaviour
         {
             int x = UnityEngine.Random.Range(0, 9);
             int y = UnityEngine.Random.Range(0, 9);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
             yield return new WaitForSeconds(0.1f);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -590,11 +590,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int s = 0; s < 9; s++)
             {
-                if (granataText[z, s].text == string.Empty && manager.grama[z, s] == "N")
+                if (gramataText[z, s].text == string.Empty && manager.grama[z, s] == "N")
                 {
                     gramataButton[z, s].image.color = Color.green;
-                    granataText[z, s].color = Color.white;
-                    granataText[z, s].text = "N";
+                    gramataText[z, s].color = Color.white;
+                    gramataText[z, s].text = "N";
                     nArithmos--;
                     // The label is refreshed after every decrement, so it ends on the final count.
                     NArithmosText.text = nArithmos.ToString();
@@ -644,12 +644,12 @@ public partial class Level1 : MonoBehaviour
         {
             int x = UnityEngine.Random.Range(0, 9);
             int y = UnityEngine.Random.Range(0, 9);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
             yield return new WaitForSeconds(0.1f);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -660,13 +660,13 @@ public partial class Level1 : MonoBehaviour
         {
             for (int s = 0; s < 9; s++)
             {
-                if (granataText[z, s].text == string.Empty && manager.grama[z, s] == "O")
+                if (gramataText[z, s].text == string.Empty && manager.grama[z, s] == "O")
                 {
                     // Revealed cells stay green because the flash reset only ran during the
                     // earlier loop.
                     gramataButton[z, s].image.color = Color.green;
-                    granataText[z, s].color = Color.white;
-                    granataText[z, s].text = "O";
+                    gramataText[z, s].color = Color.white;
+                    gramataText[z, s].text = "O";
                     oArithmos--;
                     OArithmosText.text = oArithmos.ToString();
                     if (oArithmos == 0)
@@ -715,12 +715,12 @@ public partial class Level1 : MonoBehaviour
         {
             int x = UnityEngine.Random.Range(0, 9);
             int y = UnityEngine.Random.Range(0, 9);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
             yield return new WaitForSeconds(0.1f);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -731,11 +731,11 @@ public partial class Level1 : MonoBehaviour
         {
             for (int s = 0; s < 9; s++)
             {
-                if (granataText[z, s].text == string.Empty && manager.grama[z, s] == "P")
+                if (gramataText[z, s].text == string.Empty && manager.grama[z, s] == "P")
                 {
                     gramataButton[z, s].image.color = Color.green;
-                    granataText[z, s].color = Color.white;
-                    granataText[z, s].text = "P";
+                    gramataText[z, s].color = Color.white;
+                    gramataText[z, s].text = "P";
                     pArithmos--;
                     PArithmosText.text = pArithmos.ToString();
                     // The P button is disabled exactly when the last P cell is revealed.
@@ -785,12 +785,12 @@ public partial class Level1 : MonoBehaviour
         {
             int x = UnityEngine.Random.Range(0, 9);
             int y = UnityEngine.Random.Range(0, 9);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
             yield return new WaitForSeconds(0.1f);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -803,11 +803,11 @@ public partial class Level1 : MonoBehaviour
             {
                 // Each Q is checked against an empty cell, so a second run of this hint reveals
                 // nothing new.
-                if (granataText[z, s].text == string.Empty && manager.grama[z, s] == "Q")
+                if (gramataText[z, s].text == string.Empty && manager.grama[z, s] == "Q")
                 {
                     gramataButton[z, s].image.color = Color.green;
-                    granataText[z, s].color = Color.white;
-                    granataText[z, s].text = "Q";
+                    gramataText[z, s].color = Color.white;
+                    gramataText[z, s].text = "Q";
                     qArithmos--;
                     QArithmosText.text = qArithmos.ToString();
                     if (qArithmos == 0)
@@ -856,12 +856,12 @@ public partial class Level1 : MonoBehaviour
         {
             int x = UnityEngine.Random.Range(0, 9);
             int y = UnityEngine.Random.Range(0, 9);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.green;
             }
             yield return new WaitForSeconds(0.1f);
-            if (granataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
+            if (gramataText[x, y].text == string.Empty && manager.grama[x, y] != "-")
             {
                 gramataButton[x, y].image.color = Color.white;
             }
@@ -873,11 +873,11 @@ public partial class Level1 : MonoBehaviour
             for (int s = 0; s < 9; s++)
             {
                 // The reveal pass covers the full grid regardless of which cells the flash picked.
-                if (granataText[z, s].text == string.Empty && manager.grama[z, s] == "R")
+                if (gramataText[z, s].text == string.Empty && manager.grama[z, s] == "R")
                 {
                     gramataButton[z, s].image.color = Color.green;
-                    granataText[z, s].color = Color.white;
-                    granataText[z, s].text = "R";
+                    gramataText[z, s].color = Color.white;
+                    gramataText[z, s].text = "R";
                     rArithmos--;
                     RArithmosText.text = rArithmos.ToString();
                     if (rArithmos == 0)

@@ -39,11 +39,11 @@ public partial class Level1 : MonoBehaviour
             int r1 = Random.Range(0, 9);
             int r2 = Random.Range(0, 9);
 
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);
             // The test is repeated after the wait, so a cell turns back to white only if it is
             // still empty and is not a "-" cell. A cell that was skipped keeps its color.
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
             // The click plays on every pass, even when the picked cell was not highlighted.
             audioSurse.PlayOneShot(Clickboitheia1, EntasiIxouPliktron);
             metritis -= 1;
@@ -54,12 +54,12 @@ public partial class Level1 : MonoBehaviour
             for (int j = 0; j < 9; j++)
             {
                 // Only empty cells are filled, so letters already placed are never counted twice.
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "S")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "S")
                 {
                     
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "S";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "S";
                     // Each revealed cell lowers the remaining S count by one, and it is the sum of
                     // these counts that Niki tests.
                     sArithmos -= 1;
@@ -104,9 +104,9 @@ public partial class Level1 : MonoBehaviour
             int r1 = Random.Range(0, 9);
             int r2 = Random.Range(0, 9);
 
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
             audioSurse.PlayOneShot(Clickboitheia1, EntasiIxouPliktron);
             metritis -= 1;
 
@@ -116,12 +116,12 @@ public partial class Level1 : MonoBehaviour
 
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "T")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "T")
                 {
                     
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "T";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "T";
                     tArithmos -= 1;
                     TArithmosText.text = tArithmos.ToString();
                     if (tArithmos == 0) { TButton.interactable = false; }
@@ -161,9 +161,9 @@ public partial class Level1 : MonoBehaviour
             int r1 = Random.Range(0, 9);
             int r2 = Random.Range(0, 9);
 
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
             audioSurse.PlayOneShot(Clickboitheia1, EntasiIxouPliktron);
             metritis -= 1;
 
@@ -173,12 +173,12 @@ public partial class Level1 : MonoBehaviour
 
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "U")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "U")
                 {
                     
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "U";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "U";
                     uArithmos -= 1;
                     UArithmosText.text = uArithmos.ToString();
                     if (uArithmos == 0) { UButton.interactable = false; }
@@ -218,9 +218,9 @@ public partial class Level1 : MonoBehaviour
             int r1 = Random.Range(0, 9);
             int r2 = Random.Range(0, 9);
 
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
             audioSurse.PlayOneShot(Clickboitheia1, EntasiIxouPliktron);
             metritis -= 1;
 
@@ -230,12 +230,12 @@ public partial class Level1 : MonoBehaviour
 
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "V")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "V")
                 {
                     
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "V";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "V";
                     vArithmos -= 1;
                     VArithmosText.text = vArithmos.ToString();
                     if (vArithmos == 0) { VButton.interactable = false; }
@@ -275,9 +275,9 @@ public partial class Level1 : MonoBehaviour
             int r1 = Random.Range(0, 9);
             int r2 = Random.Range(0, 9);
 
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
             audioSurse.PlayOneShot(Clickboitheia1, EntasiIxouPliktron);
             metritis -= 1;
 
@@ -287,11 +287,11 @@ public partial class Level1 : MonoBehaviour
 
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "W")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "W")
                 {
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "W";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "W";
                     wArithmos -= 1;
                     WArithmosText.text = wArithmos.ToString();
                     if (wArithmos == 0) { WButton.interactable = false; }
@@ -331,9 +331,9 @@ public partial class Level1 : MonoBehaviour
             int r1 = Random.Range(0, 9);
             int r2 = Random.Range(0, 9);
 
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
             audioSurse.PlayOneShot(Clickboitheia1, EntasiIxouPliktron);
             metritis -= 1;
 
@@ -343,12 +343,12 @@ public partial class Level1 : MonoBehaviour
 
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "X")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "X")
                 {
                     
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "X";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "X";
                     xArithmos -= 1;
                     XArithmosText.text = xArithmos.ToString();
                     if (xArithmos == 0) { XButton.interactable = false; }
@@ -388,9 +388,9 @@ public partial class Level1 : MonoBehaviour
             int r1 = Random.Range(0, 9);
             int r2 = Random.Range(0, 9);
 
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
             audioSurse.PlayOneShot(Clickboitheia1, EntasiIxouPliktron);
             metritis -= 1;
             
@@ -400,12 +400,12 @@ public partial class Level1 : MonoBehaviour
 
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "Y")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "Y")
                 {
                     
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "Y";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "Y";
                     yArithmos -= 1;
                     YArithmosText.text = yArithmos.ToString();
                     if (yArithmos == 0) { YButton.interactable = false; }
@@ -445,9 +445,9 @@ public partial class Level1 : MonoBehaviour
             int r1 = Random.Range(0, 9);
             int r2 = Random.Range(0, 9);
 
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.green; } ;
             yield return new WaitForSeconds(0.1f);
-            if (granataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
+            if (gramataText[r1, r2].text == string.Empty && manager.grama[r1, r2] != "-") { gramataButton[r1, r2].image.color = Color.white; };
             audioSurse.PlayOneShot(Clickboitheia1, EntasiIxouPliktron);
             metritis -= 1;
 
@@ -457,12 +457,12 @@ public partial class Level1 : MonoBehaviour
 
             for (int j = 0; j < 9; j++)
             {
-                if (granataText[i, j].text == string.Empty && manager.grama[i, j] == "Z")
+                if (gramataText[i, j].text == string.Empty && manager.grama[i, j] == "Z")
                 {
                     
                     gramataButton[i, j].image.color = Color.green;
-                    granataText[i, j].color = Color.white;
-                    granataText[i, j].text = "Z";
+                    gramataText[i, j].color = Color.white;
+                    gramataText[i, j].text = "Z";
                     zArithmos -= 1;
                     ZArithmosText.text = zArithmos.ToString();
                     if (zArithmos == 0) { ZButton.interactable = false; }

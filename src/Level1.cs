@@ -70,7 +70,7 @@ public partial class Level1 : MonoBehaviour
     /// the down and across registrations below show.
     /// </summary>
     private Button[,] gramataButton = new Button[9, 9];
-    private Text[,] granataText = new Text[9, 9];
+    private Text[,] gramataText = new Text[9, 9];
     private Text[] anixtoText = new Text[9];
     #endregion
     private int arithmosGramatonLexis;
